@@ -4144,8 +4144,8 @@ namespace WindowsFormsApplication_AirSet
         /// usb_set_read_dly_ms before its reply step reads the answer, and a reply step moves on
         /// after 5 ms. With read_by_btn set, replies are loaded into the forms; otherwise they are
         /// compared with the forms and any difference sets verify_fail. usb_read_res is 0 while all
-        /// replies are good, 2 when the version step fails and 3 for later failures; the last
-        /// failure wins.
+        /// replies are good, 2 when the version step fails, which ends the read, and 3 for later
+        /// failures.
         /// </summary>
         private void timer_usb_Read_Tick(object sender, EventArgs e)
         {
@@ -4243,6 +4243,10 @@ namespace WindowsFormsApplication_AirSet
                             this.usb_read_res = 2;
                         }
 
+                        // No answer to the first request means no driver: the read goes straight
+                        // to its report (step 22), so no later failure can hide that.
+                        if (this.usb_read_res == 2)
+                            this.bStatus_USB_Read_In_Process = 21;
                         this.bStatus_USB_Read_In_Process++;
                         tmr_usb_Read.Interval = 5;
                         tmr_usb_Read.Start();
@@ -4762,13 +4766,13 @@ namespace WindowsFormsApplication_AirSet
                                     this.frmOTP.ShowStatus(this.str_NTC_read_fail);
                                 }
 
-                                // A refused reply leaves nothing to verify; only a driver that
-                                // answered is compared.
+                                // A refused reply, or protection off, leaves nothing to verify;
+                                // only a driver that answered with protection on is compared.
                                 if (this.read_by_btn)
                                 {
                                     this.frmOTP.Reset_Config(OTP_CFG_1, OTP_CFG_2, OTP_CFG_3);
                                 }
-                                else if (NTC_EXIST_STATUS > 0)
+                                else if (NTC_EXIST_STATUS > 0 && frmHome.GetLampOTPEna())
                                 {
                                     UInt16 otpu,otph;
                                     byte otpv;

@@ -95,8 +95,8 @@ namespace WindowsFormsApplication_AirSet
             {
                 // EE and F6 name their entry in byte 7 and get it back first in the reply; an E5
                 // read answers entry 01.
-                string key = cmd == 0xE5 ? Key(cmd, 0x01) : indexed ? Key(cmd, data[0]) : Key(cmd, null);
-                bool found = records.TryGetValue(key, out record);
+                string entry = cmd == 0xE5 ? Key(cmd, 0x01) : indexed ? Key(cmd, data[0]) : Key(cmd, null);
+                bool found = records.TryGetValue(entry, out record);
                 if (found && cmd != 0xE5 && indexed)
                     record = new[] { data[0] }.Concat(record).ToArray();
                 pendingReply = Reply(found, cmd, found ? record : new byte[0]);
@@ -109,24 +109,18 @@ namespace WindowsFormsApplication_AirSet
                 return true;
             }
 
-            if (cmd == 0xED || cmd == 0xEA || cmd == 0xF4)
-            {
-                records[Key(cmd, null)] = data;
-            }
-            else if (indexed && data.Length > 0)
-            {
-                // The new bytes replace the leading ones of the entry; the rest are kept.
-                string key = Key(cmd, data[0]);
-                byte[] value = data.Skip(1).ToArray();
-                if (records.TryGetValue(key, out record) && record.Length > value.Length)
-                    value = value.Concat(record.Skip(value.Length)).ToArray();
-                records[key] = value;
-            }
-            else
+            // A write replaces a record the driver has: ED, EA and F4 whole; E5, EE and F6 the
+            // entry named in byte 7, whose new bytes replace its leading ones while the rest are
+            // kept. A record the driver lacks, such as F4 without thermal support, is refused.
+            string key = indexed ? Key(cmd, data.Length > 0 ? data[0] : (byte)0) : Key(cmd, null);
+            if ((cmd != 0xED && cmd != 0xEA && cmd != 0xF4 && !indexed) || !records.TryGetValue(key, out record))
             {
                 pendingReply = Reply(false, cmd, new byte[0]);
                 return true;
             }
+
+            byte[] value = indexed ? data.Skip(1).ToArray() : data;
+            records[key] = indexed ? value.Concat(record.Skip(value.Length)).ToArray() : value;
 
             Save(path, records);
             pendingReply = Reply(true, cmd, new byte[0]);

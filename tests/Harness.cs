@@ -120,16 +120,18 @@ namespace WindowsFormsApplication_AirSet.Tests
         }
 
         /// <summary>
-        /// Switches to cable mode with the Cable button, closes its help dialog, and waits until
-        /// the connecting thread has opened the programmer.
+        /// Starts in cable mode as a saved Config.xml asks: the first connect step switches and
+        /// shows the cable help, closed here, and the connecting thread opens the programmer.
         /// </summary>
-        public static void SwitchToCable(FrmMain frm)
+        public static FrmMain StartCable(string driver)
         {
+            FrmMain frm = Start("<config><cfg><lang>ENG</lang><mode>cable</mode></cfg></config>", null, driver);
             OnDialog(dialog => dialog.Close());
-            Get<ToolStripButton>(frm, "tBtn_wire").PerformClick();
+            Call(frm, "tmr_Connect_Tick", null, EventArgs.Empty);
             Get<Timer>(frm, "tmr_Connect").Stop();
             for (int i = 0; i < 100 && Get<IntPtr>(frm, "m_hHID") == new IntPtr(-1); i++)
                 Thread.Sleep(50);
+            return frm;
         }
 
         static Control[] Descendants(Control root)
