@@ -1494,11 +1494,11 @@ namespace WindowsFormsApplication_AirSet
                                                         break;
 
                                                     case "OTP_TMP_U":
-                                                        ((Label)ctrl).Text = (Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText)).ToString();
+                                                        ((Label)ctrl).Text = (Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText) / 10).ToString();
                                                         break;
 
                                                     case "OTP_TMP_H":
-                                                        ((Label)ctrl).Text = (Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText)).ToString();
+                                                        ((Label)ctrl).Text = (Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText) / 10).ToString();
                                                         break;
 
                                                     case "OTP_TMP_M":

@@ -59,11 +59,6 @@ namespace WindowsFormsApplication_AirSet.Tests
             return (T)obj.GetType().GetField(field, All).GetValue(obj);
         }
 
-        public static void Set(object obj, string field, object value)
-        {
-            obj.GetType().GetField(field, All).SetValue(obj, value);
-        }
-
         public static object Call(object obj, string method, params object[] args)
         {
             return obj.GetType().GetMethod(method, All).Invoke(obj, args);
@@ -76,6 +71,35 @@ namespace WindowsFormsApplication_AirSet.Tests
         {
             for (int i = 0; i < 300 && Get<byte>(frm, step) != 0; i++)
                 Call(frm, tick, null, EventArgs.Empty);
+        }
+
+        public static byte[] TagBytes(string path)
+        {
+            return File.ReadAllLines(path).Select(l => l.Split('#')[0].Trim()).Where(l => l.Length > 0)
+                .SelectMany(l => l.Split(' ').Select(b => Convert.ToByte(b, 16))).ToArray();
+        }
+
+        public static string Hex(byte[] tag, int page, int start, int count)
+        {
+            return BitConverter.ToString(tag, page * 4 + start, count);
+        }
+
+        /// <summary>
+        /// Ticks the write cycle up to its report (step 13) and through it. A tick that writes the
+        /// tag must leave the step where it is, so the next tick reads the block back.
+        /// </summary>
+        public static void WritePass(FrmMain frm)
+        {
+            string path = Environment.GetEnvironmentVariable("AIRSET_NFC_TAG");
+            for (int i = 0; i < 100 && Get<byte>(frm, "bStatus_NFC_Write_In_Process") != 13; i++)
+            {
+                string before = File.ReadAllText(path);
+                byte step = Get<byte>(frm, "bStatus_NFC_Write_In_Process");
+                Call(frm, "timer_nfc_Write_Tick", null, EventArgs.Empty);
+                if (File.ReadAllText(path) != before)
+                    Assert.Equal(step, Get<byte>(frm, "bStatus_NFC_Write_In_Process"));
+            }
+            Call(frm, "timer_nfc_Write_Tick", null, EventArgs.Empty);
         }
 
         public static T Find<T>(Control root, string name) where T : Control

@@ -87,35 +87,6 @@ namespace WindowsFormsApplication_AirSet.Tests
             }
         }
 
-        static byte[] TagBytes(string path)
-        {
-            return File.ReadAllLines(path).Select(l => l.Split('#')[0].Trim()).Where(l => l.Length > 0)
-                .SelectMany(l => l.Split(' ').Select(b => Convert.ToByte(b, 16))).ToArray();
-        }
-
-        static string Hex(byte[] tag, int page, int start, int count)
-        {
-            return BitConverter.ToString(tag, page * 4 + start, count);
-        }
-
-        /// <summary>
-        /// Ticks the write cycle up to its report (step 13) and through it. A tick that writes the
-        /// tag must leave the step where it is, so the next tick reads the block back.
-        /// </summary>
-        static void WritePass(FrmMain frm)
-        {
-            string path = Environment.GetEnvironmentVariable("AIRSET_NFC_TAG");
-            for (int i = 0; i < 100 && Get<byte>(frm, "bStatus_NFC_Write_In_Process") != 13; i++)
-            {
-                string before = File.ReadAllText(path);
-                byte step = Get<byte>(frm, "bStatus_NFC_Write_In_Process");
-                Call(frm, "timer_nfc_Write_Tick", null, EventArgs.Empty);
-                if (File.ReadAllText(path) != before)
-                    Assert.Equal(step, Get<byte>(frm, "bStatus_NFC_Write_In_Process"));
-            }
-            Call(frm, "timer_nfc_Write_Tick", null, EventArgs.Empty);
-        }
-
         [Fact]
         public void WriteStoresThePagesAndCountsTheDriver()
         {
