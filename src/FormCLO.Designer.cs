@@ -531,6 +531,7 @@ namespace WindowsFormsApplication_AirSet
             // 
             // CLO_C14
             // 
+            this.CLO_C14.DecimalPlaces = 1;
             this.CLO_C14.Enabled = false;
             this.CLO_C14.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CLO_C14.Increment = new decimal(new int[] {

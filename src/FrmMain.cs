@@ -395,31 +395,33 @@ namespace WindowsFormsApplication_AirSet
         /// <summary>
         /// Runs on a background thread. Retries opening the cable programmer until it succeeds,
         /// with m_bInit true meanwhile. It then queries the buffer lengths, sets 3000 ms read and
-        /// write timeouts and calls CH9326InitThreadData on the new handle.
+        /// write timeouts and calls CH9326InitThreadData on the new handle, and only then hands it
+        /// to m_hHID for SendMessage and ReceiveMessage.
         /// </summary>
         public void InitSelDev()
         {
-            IntPtr myHid = IntPtr.Zero;
+            IntPtr myHid = new IntPtr(-1);
             ushort InLen = 0;
             ushort OutLen = 0;
             this.m_bInit = true;
 
             // -1 is the invalid handle value; the loop retries without a pause until a device
             // opens.
-            while (this.m_hHID == new IntPtr(-1))
+            while (myHid == new IntPtr(-1))
             {
-                this.m_hHID = CH9326DLL.CH9326OpenDevice(6790, 0xE010);
+                myHid = CH9326DLL.CH9326OpenDevice(6790, 0xE010);
             }
-            this.m_bInit = false;
 
-            if (this.m_hHID != new IntPtr(-1))
+            if (myHid != new IntPtr(-1))
             {
-                CH9326DLL.CH9326GetBufferLen(this.m_hHID,
+                CH9326DLL.CH9326GetBufferLen(myHid,
                     ref InLen,
                     ref OutLen);
-                CH9326DLL.CH9326SetTimeOut(this.m_hHID, 3000, 3000);
-                CH9326DLL.CH9326InitThreadData(m_hHID);
+                CH9326DLL.CH9326SetTimeOut(myHid, 3000, 3000);
+                CH9326DLL.CH9326InitThreadData(myHid);
             }
+            this.m_hHID = myHid;
+            this.m_bInit = false;
 
         }
 
@@ -2817,6 +2819,10 @@ namespace WindowsFormsApplication_AirSet
                                 if(frmHome.GetLampOTPEna())
                                     this.frmOTP.Reset_Config(OTP_CFG_1, OTP_CFG_2, OTP_CFG_3);
                             }
+                            else
+                            {
+                                b = true;
+                            }
                         }
                         else
                         {
@@ -2854,6 +2860,10 @@ namespace WindowsFormsApplication_AirSet
                                     }
                                 }
                             }
+                            else
+                            {
+                                b = true;
+                            }
                         }
                         else
                         {
@@ -2873,6 +2883,10 @@ namespace WindowsFormsApplication_AirSet
                                         CLO_DimTim[index + 7] = ReadWordFromBuffer((byte)(index * 4 + 2));
                                     }
                                 }
+                            }
+                            else
+                            {
+                                b = true;
                             }
                         }
                         else
@@ -2918,9 +2932,9 @@ namespace WindowsFormsApplication_AirSet
                                     CLO_DimLev[index] = (decimal)ledval;
                                 }
 
-                                // Times of entries 1–13 are stored ×1000 by write step 8, so 30000
-                                // → 30; entry 0 is used as stored.
-                                for (byte index = 1; index < 14; index++)
+                                // Times of entries 1–12 are stored ×1000 by write step 8, so 30000
+                                // → 30; entries 0 and 13 are used as stored.
+                                for (byte index = 1; index < 13; index++)
                                 {
                                     CLO_DimTim[index] /= 1000;
                                 }
@@ -3267,8 +3281,8 @@ namespace WindowsFormsApplication_AirSet
                             if (0 == CrcCheck.GetChecksum(this.AirSet.g_aryAnswer, 0, 32))
                             {
                                 UInt16 max, off;
-                                max = (UInt16)dim_max;
-                                off = (UInt16)dim_off;
+                                max = (UInt16)Math.Round(dim_max);
+                                off = (UInt16)Math.Round(dim_off);
                                 Boolean b = false;
 
                                 // The stored block is copied so every byte outside 8–11 keeps its
@@ -5075,14 +5089,14 @@ namespace WindowsFormsApplication_AirSet
                         }
                         else
                         {
-                            // Levels arrive in half steps and the times of entries 1–13 ×1000,
+                            // Levels arrive in half steps and the times of entries 1–12 ×1000,
                             // mirroring write step 18: 137 → 68.5, 30000 → 30.
                             for (byte i = 0; i < 14; i++)
                             {
                                 CLO_DimLev[i] /= 2;
                             }
 
-                            for (byte i = 1; i < 14; i++)
+                            for (byte i = 1; i < 13; i++)
                             {
                                 CLO_DimTim[i] /= 1000;
                             }
@@ -5457,7 +5471,7 @@ namespace WindowsFormsApplication_AirSet
 
                         UInt16 temp2;
 
-                        temp2 = (UInt16)temp1;
+                        temp2 = (UInt16)Math.Round(temp1);
 
                         Byte[] SendBuffer = 
                                 { 
@@ -5527,7 +5541,7 @@ namespace WindowsFormsApplication_AirSet
 
                         UInt16 temp2;
 
-                        temp2 = (UInt16)temp1;
+                        temp2 = (UInt16)Math.Round(temp1);
 
                         Byte[] SendBuffer = 
                                 { 

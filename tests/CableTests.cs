@@ -114,6 +114,16 @@ namespace WindowsFormsApplication_AirSet.Tests
                 Write(frm);
                 Assert.Equal("Parameters set up and verify OK", Status(frm));
                 Assert.Equal("FF FF FF FF 64", Record(driver, "F4"));
+
+                // A dim-off level such as 2.3 V goes out rounded to 230 hundredths, not cut
+                // to 229, and reads back equal.
+                Find<RadioButton>(home, "rBt_Dim_1V10").Checked = true;
+                Find<RadToggleSwitch>(home, "rTS_DIM_OFF_EN").Value = true;
+                Find<NumericUpDown>(home, "dim_volt").Value = 2.3m;
+                Write(frm);
+                Assert.Equal("Parameters set up and verify OK", Status(frm));
+                Assert.Equal("E6 00", Record(driver, "E5 01"));
+                Assert.Equal("FA 00", Record(driver, "E5 02"));
             }
         }
 

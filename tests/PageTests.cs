@@ -34,7 +34,7 @@ namespace WindowsFormsApplication_AirSet.Tests
             {
                 Form home = Get<Form>(frm, "frmHome");
                 Find<NumericUpDown>(home, "Iout_set").Value = 500;
-                Find<NumericUpDown>(home, "dim_volt").Value = 2;
+                Find<NumericUpDown>(home, "dim_volt").Value = 2.3m;
                 RadToggleSwitch dimOff = Find<RadToggleSwitch>(home, "rTS_DIM_OFF_EN");
                 Call(frm, "bt_Write_Click", null, EventArgs.Empty);
 
@@ -44,7 +44,7 @@ namespace WindowsFormsApplication_AirSet.Tests
 
                 dimOff.Value = true;
                 WritePass(frm);
-                Assert.Equal("00-DC-00-C8", Hex(TagBytes(tag), 16, 8, 4));
+                Assert.Equal("00-FA-00-E6", Hex(TagBytes(tag), 16, 8, 4));
 
                 Find<RadioButton>(home, "rBt_Dim_TMR").Checked = true;
                 WritePass(frm);
