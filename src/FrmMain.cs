@@ -289,19 +289,19 @@ namespace WindowsFormsApplication_AirSet
             finally
             {
                 #region 语言切换
-                XmlNode xxx = null;
-                xxx = xmlDoc.GetElementsByTagName("lang")[0];
-                if (xxx != null)
+                XmlNode node = null;
+                node = xmlDoc.GetElementsByTagName("lang")[0];
+                if (node != null)
                 {
                     // Any value other than ENG switches to Chinese. The button starts as CHS, so
                     // this call takes the branch of language_switch that does not use its sender.
-                    if (xxx.InnerXml != "ENG")
+                    if (node.InnerXml != "ENG")
                         this.language_switch(null, null);
                 }
-                xxx = xmlDoc.GetElementsByTagName("mode")[0];
-                if (xxx != null)
+                node = xmlDoc.GetElementsByTagName("mode")[0];
+                if (node != null)
                 {
-                    this.str_cfg_mode = xxx.InnerXml;
+                    this.str_cfg_mode = node.InnerXml;
                 }
                 #endregion
             }
@@ -350,32 +350,32 @@ namespace WindowsFormsApplication_AirSet
             XmlElement root = dom.CreateElement("config");
             dom.AppendChild(root);
 
-            XmlElement employeeRoot = dom.CreateElement("cfg");
-            root.AppendChild(employeeRoot);
+            XmlElement cfg = dom.CreateElement("cfg");
+            root.AppendChild(cfg);
 
-            XmlElement employee = dom.CreateElement("lang");
-            XmlElement employee2 = dom.CreateElement("mode");
-            employeeRoot.AppendChild(employee);
-            employeeRoot.AppendChild(employee2);
+            XmlElement lang = dom.CreateElement("lang");
+            XmlElement mode = dom.CreateElement("mode");
+            cfg.AppendChild(lang);
+            cfg.AppendChild(mode);
 
             // Button text EN means the form currently shows Chinese (the button offers English),
             // so CHS is saved.
             if (this.bt_Lang_Swt.Text == "EN")
             {
-                employee.InnerText = "CHS";
+                lang.InnerText = "CHS";
             }
             else
             {
-                employee.InnerText = "ENG";
+                lang.InnerText = "ENG";
             }
 
             if (this.airset_mode_selected)
             {
-                employee2.InnerText = "nfc";
+                mode.InnerText = "nfc";
             }
             else
             {
-                employee2.InnerText = "cable";
+                mode.InnerText = "cable";
             }
 
             try
@@ -744,10 +744,10 @@ namespace WindowsFormsApplication_AirSet
                 {
                     if (open_xml_ok)
                     {
-                        XmlNode employee = null;
+                        XmlNode node = null;
 
-                        employee = doc.GetElementsByTagName("model")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("model")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -757,15 +757,15 @@ namespace WindowsFormsApplication_AirSet
                                     {
                                         if (ctrl.Name == "drv_name")
                                         {
-                                            ctrl.Text = employee.InnerXml;
+                                            ctrl.Text = node.InnerXml;
                                         }
                                     }
                                 }
                             }
                         }
 
-                        employee = doc.GetElementsByTagName("ioset")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("ioset")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -783,7 +783,7 @@ namespace WindowsFormsApplication_AirSet
                                             {
                                                 ((NumericUpDown)ctrl).Minimum = 1;
                                                 ((NumericUpDown)ctrl).Maximum = 9999999;
-                                                ((NumericUpDown)ctrl).Value = Convert.ToDecimal(employee.InnerXml);
+                                                ((NumericUpDown)ctrl).Value = Convert.ToDecimal(node.InnerXml);
                                             }                                            
                                         }
                                     }
@@ -791,8 +791,8 @@ namespace WindowsFormsApplication_AirSet
                             }
                         }
 
-                        employee = doc.GetElementsByTagName("dimOff")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("dimOff")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -807,9 +807,9 @@ namespace WindowsFormsApplication_AirSet
                                             {
                                                 ((NumericUpDown)ctrl).Maximum = 4;
                                                 // Capped at 4 to stay within the Maximum just set.
-                                                Decimal xxx = Convert.ToDecimal(employee.InnerXml);
-                                                if (xxx > 4) xxx = 4;
-                                                ((NumericUpDown)ctrl).Value = xxx;
+                                                Decimal dimOff = Convert.ToDecimal(node.InnerXml);
+                                                if (dimOff > 4) dimOff = 4;
+                                                ((NumericUpDown)ctrl).Value = dimOff;
                                             }
                                             
                                         }
@@ -820,9 +820,9 @@ namespace WindowsFormsApplication_AirSet
                                             if (ctrl.Name == "rTS_DIM_OFF_EN")
                                             {
                                                 // Any dim-off value above 0 turns the toggle on.
-                                                Decimal xxx = Convert.ToDecimal(employee.InnerXml);
-                                                if(xxx > 4) xxx=4;
-                                                if (xxx > 0)
+                                                Decimal dimOff = Convert.ToDecimal(node.InnerXml);
+                                                if(dimOff > 4) dimOff=4;
+                                                if (dimOff > 0)
                                                 {
                                                     ((RadToggleSwitch)ctrl).Value = true;
                                                 }
@@ -840,8 +840,8 @@ namespace WindowsFormsApplication_AirSet
                             }
                         }
 
-                        employee = doc.GetElementsByTagName("dimMod")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("dimMod")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -855,36 +855,36 @@ namespace WindowsFormsApplication_AirSet
                                             // 9, 10 and 12 select single modes; 11, 14 and 15 are
                                             // the three timer variants and all select the timer
                                             // button.
-                                            if (employee.InnerText == "9")
+                                            if (node.InnerText == "9")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
                                         }
                                         if (ctrl.Name == "rBt_Dim_1V10")
                                         {
-                                            if (employee.InnerText == "10")
+                                            if (node.InnerText == "10")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
                                         }
                                         if (ctrl.Name == "rBt_Dim_PWM")
                                         {
-                                            if (employee.InnerText == "12")
+                                            if (node.InnerText == "12")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
                                         }
                                         if (ctrl.Name == "rBt_Dim_TMR")
                                         {
-                                            if (employee.InnerText == "11")
+                                            if (node.InnerText == "11")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
-                                            if (employee.InnerText == "14")
+                                            if (node.InnerText == "14")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
-                                            if (employee.InnerText == "15")
+                                            if (node.InnerText == "15")
                                             {
                                                 ((RadioButton)ctrl).Checked = true;
                                             }
@@ -895,12 +895,12 @@ namespace WindowsFormsApplication_AirSet
 
                             // The timer table is read only for a timer mode, matching what export
                             // writes.
-                            if (employee.InnerText == "11" || employee.InnerText == "14" || employee.InnerText == "15")
+                            if (node.InnerText == "11" || node.InnerText == "14" || node.InnerText == "15")
                             {
                                 XmlNodeList xmlNL = doc.GetElementsByTagName("tmrDimNum");
                                 String[] tmrDimLev = new String[6];
                                 String[] tmrDimTim = new String[6];
-                                String tmrDimMid = null;
+                                String tmrDimPwr = null;
                                 String midNightSetting = null;
 
                                 foreach (XmlNode xmlNd in xmlNL)
@@ -930,7 +930,7 @@ namespace WindowsFormsApplication_AirSet
                                             // For entry 7 the first sibling is the power-on time
                                             // (tmrDimPwr) and the second the midnight index
                                             // (tmrDimMid).
-                                            tmrDimMid = xmlNd.NextSibling.InnerXml;
+                                            tmrDimPwr = xmlNd.NextSibling.InnerXml;
                                             midNightSetting = xmlNd.NextSibling.NextSibling.InnerXml;
                                         }
                                     }
@@ -950,7 +950,7 @@ namespace WindowsFormsApplication_AirSet
                                             {
                                                 if (win.Name == "rBt_M_F")
                                                 {
-                                                    if (employee.InnerText == "11")
+                                                    if (node.InnerText == "11")
                                                     {
                                                         ((RadioButton)win).Checked = true;
                                                     }
@@ -958,7 +958,7 @@ namespace WindowsFormsApplication_AirSet
 
                                                 if (win.Name == "rBt_M_P")
                                                 {
-                                                    if (employee.InnerText == "14")
+                                                    if (node.InnerText == "14")
                                                     {
                                                         ((RadioButton)win).Checked = true;
                                                     }
@@ -966,7 +966,7 @@ namespace WindowsFormsApplication_AirSet
 
                                                 if (win.Name == "rBt_M_M")
                                                 {
-                                                    if (employee.InnerText == "15")
+                                                    if (node.InnerText == "15")
                                                     {
                                                         ((RadioButton)win).Checked = true;
                                                     }
@@ -977,7 +977,7 @@ namespace WindowsFormsApplication_AirSet
 
                                             if (win.Name == "pl_Tmr_F")
                                             {
-                                                if (employee.InnerText == "11")
+                                                if (node.InnerText == "11")
                                                 {
                                                     foreach (Control ctrl in win.Controls)
                                                     {
@@ -1049,7 +1049,7 @@ namespace WindowsFormsApplication_AirSet
 
                                             if (win.Name == "pl_Tmr_P")
                                             {
-                                                if (employee.InnerText == "14")
+                                                if (node.InnerText == "14")
                                                 {
                                                     foreach (Control ctrl in win.Controls)
                                                     {
@@ -1106,7 +1106,7 @@ namespace WindowsFormsApplication_AirSet
                                                                     break;
 
                                                                 case "PwrOnTime_Pcnt":
-                                                                    ((NumericUpDown)ctrl).Value = Convert.ToDecimal(tmrDimMid);
+                                                                    ((NumericUpDown)ctrl).Value = Convert.ToDecimal(tmrDimPwr);
                                                                     break;
                                                             }
                                                         }
@@ -1119,7 +1119,7 @@ namespace WindowsFormsApplication_AirSet
 
                                             if (win.Name == "pl_Tmr_M")
                                             {
-                                                if (employee.InnerText == "15")
+                                                if (node.InnerText == "15")
                                                 {
                                                     foreach (Control ctrl in win.Controls)
                                                     {
@@ -1176,7 +1176,7 @@ namespace WindowsFormsApplication_AirSet
                                                                     break;
 
                                                                 case "PwrOnTime_Mid":
-                                                                    ((NumericUpDown)ctrl).Value = Convert.ToDecimal(tmrDimMid);
+                                                                    ((NumericUpDown)ctrl).Value = Convert.ToDecimal(tmrDimPwr);
                                                                     break;
 
                                                                 // Stored as the combo box index.
@@ -1198,8 +1198,8 @@ namespace WindowsFormsApplication_AirSet
 
                         }
 
-                        employee = doc.GetElementsByTagName("cloMod")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("cloMod")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -1212,7 +1212,7 @@ namespace WindowsFormsApplication_AirSet
                                         {
                                             if (ctrl.Name == "rTS_CLO")
                                             {
-                                                if (employee.InnerText == "1")
+                                                if (node.InnerText == "1")
                                                 {
                                                     ((RadToggleSwitch)ctrl).Value = true;
                                                 }
@@ -1227,7 +1227,7 @@ namespace WindowsFormsApplication_AirSet
                                 }
                             }
 
-                            if (employee.InnerText == "1")
+                            if (node.InnerText == "1")
                             {
                                 XmlNodeList xmlNL = doc.GetElementsByTagName("cloNum");
 
@@ -1390,8 +1390,8 @@ namespace WindowsFormsApplication_AirSet
                             }
                         }
 
-                        employee = doc.GetElementsByTagName("otpMod")[0];
-                        if (employee != null)
+                        node = doc.GetElementsByTagName("otpMod")[0];
+                        if (node != null)
                         {
                             foreach (Form frm in this.panel_home.Controls)
                             {
@@ -1404,7 +1404,7 @@ namespace WindowsFormsApplication_AirSet
                                         {
                                             if (ctrl.Name == "rTS_OTP")
                                             {
-                                                if (employee.InnerText == "1")
+                                                if (node.InnerText == "1")
                                                 {
                                                     ((RadToggleSwitch)ctrl).Value = true;
                                                 }
@@ -1419,7 +1419,7 @@ namespace WindowsFormsApplication_AirSet
                                 }
                             }
 
-                            if (employee.InnerText == "1")
+                            if (node.InnerText == "1")
                             {
                                 foreach (Form frm in this.panel_home.Controls)
                                 {
@@ -1439,39 +1439,31 @@ namespace WindowsFormsApplication_AirSet
                                                         {
                                                             // Values are stored ×10 in the file: 905 → 90 by
                                                             // integer division.
-                                                            int did = (Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText)/10);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = (Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText)/10);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
                                                         
                                                         break;
 
                                                     case "radTrackBar_Tmp_H":
                                                         {
-                                                            int did = (Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText) / 10);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = (Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText) / 10);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
 
                                                         break;
 
                                                     case "radTrackBar_Tmp_M":
                                                         {
-                                                            int did = (Convert.ToInt16(doc.GetElementsByTagName("otpResM")[0].InnerText) / 10);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = (Convert.ToInt16(doc.GetElementsByTagName("otpResM")[0].InnerText) / 10);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
                                                         break;
 
                                                     case "radTrackBar_Tmp_L":
                                                         {
-                                                            int did = (Convert.ToInt16(doc.GetElementsByTagName("otpResL")[0].InnerText) / 10);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = (Convert.ToInt16(doc.GetElementsByTagName("otpResL")[0].InnerText) / 10);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
                                                         
                                                         break;
@@ -1479,19 +1471,15 @@ namespace WindowsFormsApplication_AirSet
                                                     case "radTrackBar_Val_H":
                                                         {
                                                             // The Val entries are stored unscaled.
-                                                            int did = Convert.ToInt16(doc.GetElementsByTagName("otpValH")[0].InnerText);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = Convert.ToInt16(doc.GetElementsByTagName("otpValH")[0].InnerText);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
                                                         break;
 
                                                     case "radTrackBar_Val_L":
                                                         {
-                                                            int did = Convert.ToInt16(doc.GetElementsByTagName("otpValL")[0].InnerText);
-                                                            float fid = 0.0f;
-                                                            fid += did;
-                                                            ((RadTrackBar)ctrl).Value = fid;
+                                                            int value = Convert.ToInt16(doc.GetElementsByTagName("otpValL")[0].InnerText);
+                                                            ((RadTrackBar)ctrl).Value = value;
                                                         }
                                                         break;
 
@@ -1557,15 +1545,15 @@ namespace WindowsFormsApplication_AirSet
                     XmlElement root = dom.CreateElement("config");
                     dom.AppendChild(root);
 
-                    XmlElement employeeRoot = dom.CreateElement("cfg");
-                    root.AppendChild(employeeRoot);
+                    XmlElement cfg = dom.CreateElement("cfg");
+                    root.AppendChild(cfg);
 
-                    XmlElement employee = dom.CreateElement("model");
-                    XmlElement employee2 = dom.CreateElement("ioset");
-                    XmlElement employee3 = dom.CreateElement("dimMod");
-                    XmlElement employee4 = dom.CreateElement("dimOff");
-                    XmlElement employee5 = dom.CreateElement("cloMod");
-                    XmlElement employee6 = dom.CreateElement("otpMod");
+                    XmlElement model = dom.CreateElement("model");
+                    XmlElement ioset = dom.CreateElement("ioset");
+                    XmlElement dimMod = dom.CreateElement("dimMod");
+                    XmlElement dimOff = dom.CreateElement("dimOff");
+                    XmlElement cloMod = dom.CreateElement("cloMod");
+                    XmlElement otpMod = dom.CreateElement("otpMod");
 
                     foreach (Form frm in this.panel_home.Controls)
                     {
@@ -1575,7 +1563,7 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 if (ctrl.Name == "drv_name")
                                 {
-                                    employee.InnerText = ctrl.Text;
+                                    model.InnerText = ctrl.Text;
                                 }
 
                                 //ramp_to_I_set
@@ -1583,7 +1571,7 @@ namespace WindowsFormsApplication_AirSet
                                 {
                                     if (ctrl.Name == "Iout_set")
                                     {
-                                        employee2.InnerXml = ((NumericUpDown)ctrl).Value.ToString();
+                                        ioset.InnerXml = ((NumericUpDown)ctrl).Value.ToString();
                                     }
                                 }
 
@@ -1592,7 +1580,7 @@ namespace WindowsFormsApplication_AirSet
                                 {
                                     if (ctrl.Name == "dim_volt")
                                     {
-                                        employee4.InnerXml = ((NumericUpDown)ctrl).Value.ToString();
+                                        dimOff.InnerXml = ((NumericUpDown)ctrl).Value.ToString();
                                     }
                                 }
 
@@ -1603,17 +1591,17 @@ namespace WindowsFormsApplication_AirSet
                                     {
                                         if (ctrl.Name == "rBt_Dim_1V9")
                                         {
-                                            employee3.InnerText = "9";
+                                            dimMod.InnerText = "9";
                                         }
 
                                         if (ctrl.Name == "rBt_Dim_1V10")
                                         {
-                                            employee3.InnerText = "10";
+                                            dimMod.InnerText = "10";
                                         }
 
                                         if (ctrl.Name == "rBt_Dim_PWM")
                                         {
-                                            employee3.InnerText = "12";
+                                            dimMod.InnerText = "12";
                                         }
 
                                         // The timer button maps to 11, 14 or 15 according to the
@@ -1633,17 +1621,17 @@ namespace WindowsFormsApplication_AirSet
                                                             {
                                                                 if (ctrl2.Name == "rBt_M_F")
                                                                 {
-                                                                    employee3.InnerText = "11";
+                                                                    dimMod.InnerText = "11";
                                                                 }
 
                                                                 if (ctrl2.Name == "rBt_M_P")
                                                                 {
-                                                                    employee3.InnerText = "14";
+                                                                    dimMod.InnerText = "14";
                                                                 }
 
                                                                 if (ctrl2.Name == "rBt_M_M")
                                                                 {
-                                                                    employee3.InnerText = "15";
+                                                                    dimMod.InnerText = "15";
                                                                 }
                                                             }
                                                         }
@@ -1661,11 +1649,11 @@ namespace WindowsFormsApplication_AirSet
                                     {
                                         if (((RadToggleSwitch)ctrl).Value == true)
                                         {
-                                            employee5.InnerXml = "1";
+                                            cloMod.InnerXml = "1";
                                         }
                                         else
                                         {
-                                            employee5.InnerXml = "0";
+                                            cloMod.InnerXml = "0";
                                         }
                                     }
                                 }
@@ -1677,11 +1665,11 @@ namespace WindowsFormsApplication_AirSet
                                     {
                                         if (((RadToggleSwitch)ctrl).Value == true)
                                         {
-                                            employee6.InnerXml = "1";
+                                            otpMod.InnerXml = "1";
                                         }
                                         else
                                         {
-                                            employee6.InnerXml = "0";
+                                            otpMod.InnerXml = "0";
                                         }
                                     }
                                 }
@@ -1689,21 +1677,21 @@ namespace WindowsFormsApplication_AirSet
                         }
                     }
 
-                    employeeRoot.AppendChild(employee);
-                    employeeRoot.AppendChild(employee2);
-                    employeeRoot.AppendChild(employee4);
-                    employeeRoot.AppendChild(employee3);
-                    employeeRoot.AppendChild(employee6);
-                    employeeRoot.AppendChild(employee5);
+                    cfg.AppendChild(model);
+                    cfg.AppendChild(ioset);
+                    cfg.AppendChild(dimOff);
+                    cfg.AppendChild(dimMod);
+                    cfg.AppendChild(otpMod);
+                    cfg.AppendChild(cloMod);
 
-                    if (employee3.InnerText == "11" || employee3.InnerText == "14" || employee3.InnerText == "15")
+                    if (dimMod.InnerText == "11" || dimMod.InnerText == "14" || dimMod.InnerText == "15")
                     {
-                        XmlElement dataid1 = dom.CreateElement("tmrDimNum");
-                        XmlElement dataid2 = dom.CreateElement("tmrDimNum");
-                        XmlElement dataid3 = dom.CreateElement("tmrDimNum");
-                        XmlElement dataid4 = dom.CreateElement("tmrDimNum");
-                        XmlElement dataid5 = dom.CreateElement("tmrDimNum");
-                        XmlElement dataid6 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum1 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum2 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum3 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum4 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum5 = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum6 = dom.CreateElement("tmrDimNum");
 
                         XmlElement tmrdimhr1 = dom.CreateElement("tmrDimHrs");
                         XmlElement tmrdimhr2 = dom.CreateElement("tmrDimHrs");
@@ -1719,17 +1707,17 @@ namespace WindowsFormsApplication_AirSet
                         XmlElement tmrdimlv5 = dom.CreateElement("tmrDimLev");
                         XmlElement tmrdimlv6 = dom.CreateElement("tmrDimLev");
 
-                        XmlElement tmrdimid = dom.CreateElement("tmrDimNum");
+                        XmlElement tmrdimnum7 = dom.CreateElement("tmrDimNum");
                         XmlElement tmrdimpwr = dom.CreateElement("tmrDimPwr");
                         XmlElement tmrdimmid = dom.CreateElement("tmrDimMid");
 
-                        dataid1.InnerText = "1";
-                        dataid2.InnerText = "2";
-                        dataid3.InnerText = "3";
-                        dataid4.InnerText = "4";
-                        dataid5.InnerText = "5";
-                        dataid6.InnerText = "6";
-                        tmrdimid.InnerText = "7";
+                        tmrdimnum1.InnerText = "1";
+                        tmrdimnum2.InnerText = "2";
+                        tmrdimnum3.InnerText = "3";
+                        tmrdimnum4.InnerText = "4";
+                        tmrdimnum5.InnerText = "5";
+                        tmrdimnum6.InnerText = "6";
+                        tmrdimnum7.InnerText = "7";
 
                         foreach (Form frm in this.panel_home.Controls)
                         {
@@ -1737,7 +1725,7 @@ namespace WindowsFormsApplication_AirSet
                             {
                                 foreach (Control win in frm.Controls)
                                 {
-                                    if (employee3.InnerText == "11")
+                                    if (dimMod.InnerText == "11")
                                     {
                                         if (win.Name == "pl_Tmr_F")
                                         {
@@ -1801,7 +1789,7 @@ namespace WindowsFormsApplication_AirSet
                                         }
                                     }
 
-                                    if (employee3.InnerText == "14")
+                                    if (dimMod.InnerText == "14")
                                     {
                                         if (win.Name == "pl_Tmr_P")
                                         {
@@ -1868,7 +1856,7 @@ namespace WindowsFormsApplication_AirSet
                                         }
                                     }
 
-                                    if (employee3.InnerText == "15")
+                                    if (dimMod.InnerText == "15")
                                     {
                                         if (win.Name == "pl_Tmr_M")
                                         {
@@ -1940,83 +1928,83 @@ namespace WindowsFormsApplication_AirSet
                             }
                         }
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid1);
-                        employeeRoot.AppendChild(tmrdimlv1);
-                        employeeRoot.AppendChild(tmrdimhr1);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum1);
+                        cfg.AppendChild(tmrdimlv1);
+                        cfg.AppendChild(tmrdimhr1);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid2);
-                        employeeRoot.AppendChild(tmrdimlv2);
-                        employeeRoot.AppendChild(tmrdimhr2);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum2);
+                        cfg.AppendChild(tmrdimlv2);
+                        cfg.AppendChild(tmrdimhr2);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid3);
-                        employeeRoot.AppendChild(tmrdimlv3);
-                        employeeRoot.AppendChild(tmrdimhr3);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum3);
+                        cfg.AppendChild(tmrdimlv3);
+                        cfg.AppendChild(tmrdimhr3);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid4);
-                        employeeRoot.AppendChild(tmrdimlv4);
-                        employeeRoot.AppendChild(tmrdimhr4);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum4);
+                        cfg.AppendChild(tmrdimlv4);
+                        cfg.AppendChild(tmrdimhr4);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid5);
-                        employeeRoot.AppendChild(tmrdimlv5);
-                        employeeRoot.AppendChild(tmrdimhr5);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum5);
+                        cfg.AppendChild(tmrdimlv5);
+                        cfg.AppendChild(tmrdimhr5);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid6);
-                        employeeRoot.AppendChild(tmrdimlv6);
-                        employeeRoot.AppendChild(tmrdimhr6);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum6);
+                        cfg.AppendChild(tmrdimlv6);
+                        cfg.AppendChild(tmrdimhr6);
 
                         // Entry 7 holds the power-on time and then the midnight index, which
                         // import reads as its two siblings.
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(tmrdimid);
-                        employeeRoot.AppendChild(tmrdimpwr);
-                        employeeRoot.AppendChild(tmrdimmid);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(tmrdimnum7);
+                        cfg.AppendChild(tmrdimpwr);
+                        cfg.AppendChild(tmrdimmid);
 
                     }
 
-                    if (employee5.InnerXml == "1")
+                    if (cloMod.InnerXml == "1")
                     {
-                        XmlElement dataid7 = dom.CreateElement("cloNum");
-                        XmlElement dataid8 = dom.CreateElement("cloNum");
-                        XmlElement dataid9 = dom.CreateElement("cloNum");
-                        XmlElement dataid10 = dom.CreateElement("cloNum");
-                        XmlElement dataid11 = dom.CreateElement("cloNum");
-                        XmlElement dataid12 = dom.CreateElement("cloNum");
-                        XmlElement dataid13 = dom.CreateElement("cloNum");
-                        XmlElement dataid14 = dom.CreateElement("cloNum");
-                        XmlElement dataid15 = dom.CreateElement("cloNum");
-                        XmlElement dataid16 = dom.CreateElement("cloNum");
-                        XmlElement dataid17 = dom.CreateElement("cloNum");
-                        XmlElement dataid18 = dom.CreateElement("cloNum");
-                        XmlElement dataid19 = dom.CreateElement("cloNum");
-                        XmlElement dataid20 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum1 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum2 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum3 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum4 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum5 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum6 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum7 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum8 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum9 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum10 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum11 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum12 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum13 = dom.CreateElement("cloNum");
+                        XmlElement cloDimNum14 = dom.CreateElement("cloNum");
 
-                        dataid7.InnerText = "1";
-                        dataid8.InnerText = "2";
-                        dataid9.InnerText = "3";
-                        dataid10.InnerText = "4";
-                        dataid11.InnerText = "5";
-                        dataid12.InnerText = "6";
-                        dataid13.InnerText = "7";
-                        dataid14.InnerText = "8";
-                        dataid15.InnerText = "9";
-                        dataid16.InnerText = "10";
-                        dataid17.InnerText = "11";
-                        dataid18.InnerText = "12";
-                        dataid19.InnerText = "13";
-                        dataid20.InnerText = "14";
+                        cloDimNum1.InnerText = "1";
+                        cloDimNum2.InnerText = "2";
+                        cloDimNum3.InnerText = "3";
+                        cloDimNum4.InnerText = "4";
+                        cloDimNum5.InnerText = "5";
+                        cloDimNum6.InnerText = "6";
+                        cloDimNum7.InnerText = "7";
+                        cloDimNum8.InnerText = "8";
+                        cloDimNum9.InnerText = "9";
+                        cloDimNum10.InnerText = "10";
+                        cloDimNum11.InnerText = "11";
+                        cloDimNum12.InnerText = "12";
+                        cloDimNum13.InnerText = "13";
+                        cloDimNum14.InnerText = "14";
 
                         XmlElement cloDimHrs1 = dom.CreateElement("cloHrs");
                         XmlElement cloDimHrs2 = dom.CreateElement("cloHrs");
@@ -2179,99 +2167,99 @@ namespace WindowsFormsApplication_AirSet
                         // 65.
                         cloDimHrs14.InnerText = "65";
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid7);
-                        employeeRoot.AppendChild(cloDimLev1);
-                        employeeRoot.AppendChild(cloDimHrs1);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum1);
+                        cfg.AppendChild(cloDimLev1);
+                        cfg.AppendChild(cloDimHrs1);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid8);
-                        employeeRoot.AppendChild(cloDimLev2);
-                        employeeRoot.AppendChild(cloDimHrs2);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum2);
+                        cfg.AppendChild(cloDimLev2);
+                        cfg.AppendChild(cloDimHrs2);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid9);
-                        employeeRoot.AppendChild(cloDimLev3);
-                        employeeRoot.AppendChild(cloDimHrs3);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum3);
+                        cfg.AppendChild(cloDimLev3);
+                        cfg.AppendChild(cloDimHrs3);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid10);
-                        employeeRoot.AppendChild(cloDimLev4);
-                        employeeRoot.AppendChild(cloDimHrs4);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum4);
+                        cfg.AppendChild(cloDimLev4);
+                        cfg.AppendChild(cloDimHrs4);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid11);
-                        employeeRoot.AppendChild(cloDimLev5);
-                        employeeRoot.AppendChild(cloDimHrs5);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum5);
+                        cfg.AppendChild(cloDimLev5);
+                        cfg.AppendChild(cloDimHrs5);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid12);
-                        employeeRoot.AppendChild(cloDimLev6);
-                        employeeRoot.AppendChild(cloDimHrs6);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum6);
+                        cfg.AppendChild(cloDimLev6);
+                        cfg.AppendChild(cloDimHrs6);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid13);
-                        employeeRoot.AppendChild(cloDimLev7);
-                        employeeRoot.AppendChild(cloDimHrs7);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum7);
+                        cfg.AppendChild(cloDimLev7);
+                        cfg.AppendChild(cloDimHrs7);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid14);
-                        employeeRoot.AppendChild(cloDimLev8);
-                        employeeRoot.AppendChild(cloDimHrs8);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum8);
+                        cfg.AppendChild(cloDimLev8);
+                        cfg.AppendChild(cloDimHrs8);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid15);
-                        employeeRoot.AppendChild(cloDimLev9);
-                        employeeRoot.AppendChild(cloDimHrs9);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum9);
+                        cfg.AppendChild(cloDimLev9);
+                        cfg.AppendChild(cloDimHrs9);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid16);
-                        employeeRoot.AppendChild(cloDimLev10);
-                        employeeRoot.AppendChild(cloDimHrs10);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum10);
+                        cfg.AppendChild(cloDimLev10);
+                        cfg.AppendChild(cloDimHrs10);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid17);
-                        employeeRoot.AppendChild(cloDimLev11);
-                        employeeRoot.AppendChild(cloDimHrs11);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum11);
+                        cfg.AppendChild(cloDimLev11);
+                        cfg.AppendChild(cloDimHrs11);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid18);
-                        employeeRoot.AppendChild(cloDimLev12);
-                        employeeRoot.AppendChild(cloDimHrs12);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum12);
+                        cfg.AppendChild(cloDimLev12);
+                        cfg.AppendChild(cloDimHrs12);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid19);
-                        employeeRoot.AppendChild(cloDimLev13);
-                        employeeRoot.AppendChild(cloDimHrs13);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum13);
+                        cfg.AppendChild(cloDimLev13);
+                        cfg.AppendChild(cloDimHrs13);
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
-                        employeeRoot.AppendChild(dataid20);
-                        employeeRoot.AppendChild(cloDimLev14);
-                        employeeRoot.AppendChild(cloDimHrs14);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
+                        cfg.AppendChild(cloDimNum14);
+                        cfg.AppendChild(cloDimLev14);
+                        cfg.AppendChild(cloDimHrs14);
                     }
 
-                    if (employee6.InnerXml == "1")
+                    if (otpMod.InnerXml == "1")
                     {
-                        XmlElement otplv1 = dom.CreateElement("otpResL");
-                        XmlElement otplv2 = dom.CreateElement("otpResM");
-                        XmlElement otplv3 = dom.CreateElement("otpResH");
-                        XmlElement otplv4 = dom.CreateElement("otpResU");
-                        XmlElement otplv5 = dom.CreateElement("otpValL");
-                        XmlElement otplv6 = dom.CreateElement("otpValH");
+                        XmlElement otpResL = dom.CreateElement("otpResL");
+                        XmlElement otpResM = dom.CreateElement("otpResM");
+                        XmlElement otpResH = dom.CreateElement("otpResH");
+                        XmlElement otpResU = dom.CreateElement("otpResU");
+                        XmlElement otpValL = dom.CreateElement("otpValL");
+                        XmlElement otpValH = dom.CreateElement("otpValH");
                         
                         foreach (Form frm in this.panel_home.Controls)
                         {
@@ -2285,36 +2273,36 @@ namespace WindowsFormsApplication_AirSet
                                         // all take the H track bar, and both Val entries take
                                         // Val_H.
                                         float temp1 = ((RadTrackBar)ctrl).Value * 10;
-                                        otplv1.InnerText = temp1.ToString();
-                                        otplv2.InnerText = temp1.ToString();
-                                        otplv3.InnerText = temp1.ToString();
+                                        otpResL.InnerText = temp1.ToString();
+                                        otpResM.InnerText = temp1.ToString();
+                                        otpResH.InnerText = temp1.ToString();
                                     }
 
                                     if (ctrl.Name == "radTrackBar_Tmp_U")
                                     {
                                         float temp1 = ((RadTrackBar)ctrl).Value * 10;
-                                        otplv4.InnerText = temp1.ToString();
+                                        otpResU.InnerText = temp1.ToString();
                                     }
 
                                     if (ctrl.Name == "radTrackBar_Val_H")
                                     {
                                         float temp2 = ((RadTrackBar)ctrl).Value;
-                                        otplv5.InnerText = temp2.ToString();
-                                        otplv6.InnerText = temp2.ToString();
+                                        otpValL.InnerText = temp2.ToString();
+                                        otpValH.InnerText = temp2.ToString();
                                     }
                                 }
                             }
                         }
 
-                        employeeRoot = dom.CreateElement("cfg");
-                        root.AppendChild(employeeRoot);
+                        cfg = dom.CreateElement("cfg");
+                        root.AppendChild(cfg);
 
-                        employeeRoot.AppendChild(otplv1);
-                        employeeRoot.AppendChild(otplv2);
-                        employeeRoot.AppendChild(otplv3);
-                        employeeRoot.AppendChild(otplv4);
-                        employeeRoot.AppendChild(otplv5);
-                        employeeRoot.AppendChild(otplv6);
+                        cfg.AppendChild(otpResL);
+                        cfg.AppendChild(otpResM);
+                        cfg.AppendChild(otpResH);
+                        cfg.AppendChild(otpResU);
+                        cfg.AppendChild(otpValL);
+                        cfg.AppendChild(otpValH);
                     }
 
                     dom.Save(this.saveFileDialog.FileName);
