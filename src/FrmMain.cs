@@ -2534,8 +2534,8 @@ namespace WindowsFormsApplication_AirSet
 
             String result = null;
             UInt16 Iout_max, Iout_min, Max_DIM;
-            byte Revl;
-            byte temp2;
+            byte Rev1;
+            byte Rev2;
 
             byte mode;
 
@@ -2645,9 +2645,9 @@ namespace WindowsFormsApplication_AirSet
                         // major.minor.
                         if (this.AirSet.ReadBlock(96))
                         {
-                            Revl = this.AirSet.g_aryAnswer[0];
-                            temp2 = this.AirSet.g_aryAnswer[1];
-                            result = Revl.ToString() + "." + temp2.ToString();
+                            Rev1 = this.AirSet.g_aryAnswer[0];
+                            Rev2 = this.AirSet.g_aryAnswer[1];
+                            result = Rev1.ToString() + "." + Rev2.ToString();
                             frmHome.SetFwRevision(result);
                         }
                         else
@@ -2819,12 +2819,12 @@ namespace WindowsFormsApplication_AirSet
 
 
                         #region CLO
-                        byte ctrl = 0;
+                        byte clo_blocks_ok = 0;
                         if (this.AirSet.ReadBlock(48))
                         {
                             if (0 == CrcCheck.GetChecksum(this.AirSet.g_aryAnswer, 0, 32))
                             {
-                                ctrl++;
+                                clo_blocks_ok++;
                                 // Byte 30 is the flag that write step 8 sets to 0xE0 for an
                                 // enabled table.
                                 if (this.AirSet.g_aryAnswer[30] == 0xE0)             //config value exists 
@@ -2862,7 +2862,7 @@ namespace WindowsFormsApplication_AirSet
                         {
                             if (0 == CrcCheck.GetChecksum(this.AirSet.g_aryAnswer, 0, 32))
                             {
-                                ctrl++;
+                                clo_blocks_ok++;
                                 if (frmHome.GetCLOEna())
                                 {
                                     for (byte index = 0; index < 7; index++)
@@ -2882,9 +2882,9 @@ namespace WindowsFormsApplication_AirSet
                             b = true;
                         }
 
-                        // ctrl counts how many of blocks 48 and 56 passed their checksum; the
-                        // table is converted and shown only when both did.
-                        if (ctrl > 1)
+                        // clo_blocks_ok counts how many of blocks 48 and 56 passed their checksum;
+                        // the table is converted and shown only when both did.
+                        if (clo_blocks_ok > 1)
                         {
                             if (frmHome.GetCLOEna())
                             {
@@ -2898,17 +2898,17 @@ namespace WindowsFormsApplication_AirSet
                                     ledval *= 100;
                                     ledval /= 1024;
 
-                                    double aaa = ledval - Math.Truncate(ledval);
+                                    double fraction = ledval - Math.Truncate(ledval);
 
-                                    if (aaa > 0.5)
+                                    if (fraction > 0.5)
                                     {
                                         ledval = Math.Truncate(ledval) + 1;
                                     }
-                                    else if (aaa == 0.5)
+                                    else if (fraction == 0.5)
                                     {
 
                                     }
-                                    else if (aaa == 0)
+                                    else if (fraction == 0)
                                     {
 
                                     }
@@ -4918,12 +4918,12 @@ namespace WindowsFormsApplication_AirSet
                                 if (0x15 != ReadBuffer[2])
                                 {
                                     byte loopNo = ReadBuffer[7];
-                                    UInt16 ltempi;
-                                    byte rtemp;
-                                    ltempi = ReadBuffer[9];
-                                    ltempi <<= 8;
-                                    ltempi += ReadBuffer[8];
-                                    rtemp = ReadBuffer[10];
+                                    UInt16 value;
+                                    byte lvl;
+                                    value = ReadBuffer[9];
+                                    value <<= 8;
+                                    value += ReadBuffer[8];
+                                    lvl = ReadBuffer[10];
 
                                     // Reply layout: index in byte 7, a 16-bit value little-endian
                                     // in bytes 8–9, and a level byte in 10. Index 0 is the slew
@@ -4931,12 +4931,12 @@ namespace WindowsFormsApplication_AirSet
                                     // midnight index and byte 9 the power-on time.
                                     if (loopNo == 0)
                                     {
-                                        this.TsSlewRate = ltempi;
+                                        this.TsSlewRate = value;
                                     }
                                     else if (loopNo <= 6)
                                     {
-                                        this.TsDimTim[loopNo - 1] = ltempi;
-                                        this.TsDimLev[loopNo - 1] = rtemp;
+                                        this.TsDimTim[loopNo - 1] = value;
+                                        this.TsDimLev[loopNo - 1] = lvl;
                                     }
                                     else if(loopNo == 0xF0)
                                     {
@@ -5007,11 +5007,11 @@ namespace WindowsFormsApplication_AirSet
                                 if (0x15 != ReadBuffer[2])
                                 {
                                     ctrl = ReadBuffer[8];
-                                    UInt16 temp;
-                                    temp = ReadBuffer[10];
-                                    temp <<= 8;
-                                    temp += ReadBuffer[9];
-                                    frmCLO.SetTotalHours(temp.ToString() + " " + str_Hours);
+                                    UInt16 hours;
+                                    hours = ReadBuffer[10];
+                                    hours <<= 8;
+                                    hours += ReadBuffer[9];
+                                    frmCLO.SetTotalHours(hours.ToString() + " " + str_Hours);
                                 }
 
                                 // 0xE0 marks a stored table; any other value, including the 0 left
