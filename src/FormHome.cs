@@ -37,7 +37,7 @@ namespace WindowsFormsApplication_AirSet
         /// <summary>
         /// The range the driver allows becomes the limits of the set current.
         /// </summary>
-        public void SetIoutRang(UInt16 min, UInt16 max)
+        public void SetIoutRange(UInt16 min, UInt16 max)
         {
             Iout_set.Minimum = min;
             Iout_set.Maximum = max;

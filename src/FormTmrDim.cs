@@ -329,24 +329,24 @@ namespace WindowsFormsApplication_AirSet
         /// </summary>
         public byte GetPwrOnTime()
         {
-            byte tpw = 0xFF;
-            double tmw = 0;
+            byte pwr_on = 0xFF;
+            double hours = 0;
 
             if (pl_Tmr_M.Visible)
             {
                 try
                 {
-                    tmw = Convert.ToDouble(PwrOnTime_Mid.Value);
+                    hours = Convert.ToDouble(PwrOnTime_Mid.Value);
                 }
                 catch
                 {
-                    tmw = 10;
+                    hours = 10;
                 }
                 finally
                 {
                     // The cast runs in finally, so the fallback of 10 h from the catch is also
                     // encoded, as 20.
-                    tpw = (byte)(tmw * 2);
+                    pwr_on = (byte)(hours * 2);
                 }
             }
 
@@ -354,19 +354,19 @@ namespace WindowsFormsApplication_AirSet
             {
                 try
                 {
-                    tmw = Convert.ToDouble(PwrOnTime_Pcnt.Value);
+                    hours = Convert.ToDouble(PwrOnTime_Pcnt.Value);
                 }
                 catch
                 {
-                    tmw = 10;
+                    hours = 10;
                 }
                 finally
                 {
-                    tpw = (byte)(tmw * 2);
+                    pwr_on = (byte)(hours * 2);
                 }
             }
 
-            return tpw;
+            return pwr_on;
         }
         /// <summary>
         /// Takes hours, not the half-hour code from GetPwrOnTime. Values are clamped to each
@@ -437,9 +437,9 @@ namespace WindowsFormsApplication_AirSet
         /// <summary>
         /// Fills six levels and six times for the given device mode code. Both arrays need at least
         /// six slots. Modes 4 and 11 read the fixed panel, 14 the percentage panel and 15 the
-        /// midnight panel. Any other code leaves the arrays and SlewRatw untouched.
+        /// midnight panel. Any other code leaves the arrays and SlewRate untouched.
         /// </summary>
-        public void GetConfig(byte mode,ref UInt16[] TsDimLev, ref double[] TsDimTim, ref UInt16 SlewRatw)
+        public void GetConfig(byte mode,ref UInt16[] TsDimLev, ref double[] TsDimTim, ref UInt16 SlewRate)
         {
             if (mode == 4 || mode == 11)
             {
@@ -466,16 +466,16 @@ namespace WindowsFormsApplication_AirSet
                 {
                     // Convert.ToUInt16 rounds the decimal. The catch falls back to 60 s, and
                     // finally caps the result at 1800 s, the same bounds as the fade controls.
-                    SlewRatw = Convert.ToUInt16(Fadetime.Value);
+                    SlewRate = Convert.ToUInt16(Fadetime.Value);
                 }
                 catch
                 {
-                    SlewRatw = 60;
+                    SlewRate = 60;
                 }
                 finally
                 {
-                    if (SlewRatw > 1800)
-                        SlewRatw = 1800;
+                    if (SlewRate > 1800)
+                        SlewRate = 1800;
                 }
             }
             else if (mode == 14)//百分比自适应 
@@ -499,16 +499,16 @@ namespace WindowsFormsApplication_AirSet
 
                 try
                 {
-                    SlewRatw = Convert.ToUInt16(Fadetime_Pcnt.Value);
+                    SlewRate = Convert.ToUInt16(Fadetime_Pcnt.Value);
                 }
                 catch
                 {
-                    SlewRatw = 60;
+                    SlewRate = 60;
                 }
                 finally
                 {
-                    if (SlewRatw > 1800)
-                        SlewRatw = 1800;
+                    if (SlewRate > 1800)
+                        SlewRate = 1800;
                 }
             }
             else if (mode == 15)// 时刻自适应  
@@ -532,16 +532,16 @@ namespace WindowsFormsApplication_AirSet
 
                 try
                 {
-                    SlewRatw = Convert.ToUInt16(Fadetime_Mid.Value);
+                    SlewRate = Convert.ToUInt16(Fadetime_Mid.Value);
                 }
                 catch
                 {
-                    SlewRatw = 60;
+                    SlewRate = 60;
                 }
                 finally
                 {
-                    if (SlewRatw > 1800)
-                        SlewRatw = 1800;
+                    if (SlewRate > 1800)
+                        SlewRate = 1800;
                 }
             }
         }
@@ -551,7 +551,7 @@ namespace WindowsFormsApplication_AirSet
         /// stops there. Controls assigned before the failing one keep their new values and the rest
         /// keep their old ones.
         /// </summary>
-        public void SetConfig(byte mode,UInt16[]TsDimLev, double[] TsDimTim, UInt16 SlewRatw)
+        public void SetConfig(byte mode,UInt16[]TsDimLev, double[] TsDimTim, UInt16 SlewRate)
         {
             if (mode == 4 || mode == 11)
             {
@@ -572,7 +572,7 @@ namespace WindowsFormsApplication_AirSet
 
                     // Fade time is written through Text, and CmpConfig compares Text too, so both
                     // use the same string form.
-                    Fadetime.Text = Convert.ToString(SlewRatw);
+                    Fadetime.Text = Convert.ToString(SlewRate);
                 }
                 catch { }
             }
@@ -594,7 +594,7 @@ namespace WindowsFormsApplication_AirSet
                     TmDim_Tim4_Pcnt.Value = (decimal)(TsDimTim[3] / 100);
                     TmDim_Tim5_Pcnt.Value = (decimal)(TsDimTim[4] / 100);
  
-                    Fadetime_Pcnt.Text = Convert.ToString(SlewRatw);
+                    Fadetime_Pcnt.Text = Convert.ToString(SlewRate);
                 }
                 catch { }
             }
@@ -615,7 +615,7 @@ namespace WindowsFormsApplication_AirSet
                     TmDim_Tim4_Mid.Value = (decimal)(TsDimTim[3] / 3600);
                     TmDim_Tim5_Mid.Value = (decimal)(TsDimTim[4] / 3600);
  
-                    Fadetime_Mid.Text = Convert.ToString(SlewRatw);
+                    Fadetime_Mid.Text = Convert.ToString(SlewRate);
                 }
                 catch { }
             }
@@ -625,7 +625,7 @@ namespace WindowsFormsApplication_AirSet
         /// all match. Only codes 4, 14 and 15 are compared. Any other code, including 11, returns
         /// false.
         /// </summary>
-        public bool CmpConfig(byte mode, UInt16[] TsDimLev, double[] TsDimTim, UInt16 SlewRatw)
+        public bool CmpConfig(byte mode, UInt16[] TsDimLev, double[] TsDimTim, UInt16 SlewRate)
         {
             if (mode == 4)
             {
@@ -642,7 +642,7 @@ namespace WindowsFormsApplication_AirSet
                 if (TmDim_Tim4.Value != (decimal)(TsDimTim[3] / 3600)) return true;
                 if (TmDim_Tim5.Value != (decimal)(TsDimTim[4] / 3600)) return true;
 
-                if (Fadetime.Text != Convert.ToString(SlewRatw)) return true;
+                if (Fadetime.Text != Convert.ToString(SlewRate)) return true;
             }
             else if (mode == 14)//百分比自适应
             {
@@ -659,7 +659,7 @@ namespace WindowsFormsApplication_AirSet
                 if (TmDim_Tim4_Pcnt.Value != (decimal)(TsDimTim[3] / 100)) return true;
                 if (TmDim_Tim5_Pcnt.Value != (decimal)(TsDimTim[4] / 100)) return true;
 
-                if (Fadetime_Pcnt.Text != Convert.ToString(SlewRatw)) return true;
+                if (Fadetime_Pcnt.Text != Convert.ToString(SlewRate)) return true;
             }
             else if (mode == 15)// 时刻自适应
             {
@@ -676,7 +676,7 @@ namespace WindowsFormsApplication_AirSet
                 if (TmDim_Tim4_Mid.Value != (decimal)(TsDimTim[3] / 3600)) return true;
                 if (TmDim_Tim5_Mid.Value != (decimal)(TsDimTim[4] / 3600)) return true;
 
-                if (Fadetime_Mid.Text != Convert.ToString(SlewRatw)) return true;
+                if (Fadetime_Mid.Text != Convert.ToString(SlewRate)) return true;
             }
 
             return false;
@@ -728,8 +728,8 @@ namespace WindowsFormsApplication_AirSet
             double t1, t2, t3, t4, t5 = 0;
 
 
-            double tpw = 10;
-            string stt;
+            double on_hours = 10;
+            string midnight;
             double sub;
 
 
@@ -928,7 +928,7 @@ namespace WindowsFormsApplication_AirSet
                 pl_Tmr_P.Visible = false;
                 pl_Tmr_F.Visible = false;
 
-                tpw = 10;
+                on_hours = 10;
 
                 try
                 {
@@ -945,12 +945,12 @@ namespace WindowsFormsApplication_AirSet
                     tim4 = Convert.ToDouble(TmDim_Tim4_Mid.Value);
                     tim5 = Convert.ToDouble(TmDim_Tim5_Mid.Value);
 
-                    tpw = Convert.ToDouble(PwrOnTime_Mid.Value);
+                    on_hours = Convert.ToDouble(PwrOnTime_Mid.Value);
 
 
-                    // stt is assigned in both try and catch, so the switch below always has a
+                    // midnight is assigned in both try and catch, so the switch below always has a
                     // value. The catch falls back to "00:00".
-                    stt = MidNight_Set.Text;
+                    midnight = MidNight_Set.Text;
                 }
                 catch
                 {
@@ -968,8 +968,8 @@ namespace WindowsFormsApplication_AirSet
                     tim5 = 0;
 
 
-                    tpw = 10;
-                    stt = "00:00";
+                    on_hours = 10;
+                    midnight = "00:00";
                 }
 
 
@@ -992,26 +992,26 @@ namespace WindowsFormsApplication_AirSet
 
                 // The axis starts at 15:00 today and spans 16 h, to 07:00 next day. Only the hour
                 // offsets from this origin matter; the date does not.
-                string mid = "15:00";
+                string origin = "15:00";
                 chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Title = "Time";
-                chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Minimum = DateTime.Parse(mid).ToOADate();
-                chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Maximum = DateTime.Parse(mid).AddHours(16).ToOADate();
+                chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Minimum = DateTime.Parse(origin).ToOADate();
+                chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Maximum = DateTime.Parse(origin).AddHours(16).ToOADate();
                 chart_TmrDim.ChartAreas["ChartArea1"].AxisX.Interval = 2;
                 chart_TmrDim.ChartAreas["ChartArea1"].AxisX.IntervalType = DateTimeIntervalType.Hours;
                 chart_TmrDim.ChartAreas["ChartArea1"].AxisX.LabelStyle.Format = "HH:mm";
 
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).ToOADate(), lev1 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t1).ToOADate(), lev1 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t1).ToOADate(), lev2 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t2).ToOADate(), lev2 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t2).ToOADate(), lev3 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t3).ToOADate(), lev3 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t3).ToOADate(), lev4 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t4).ToOADate(), lev4 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t4).ToOADate(), lev5 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t5).ToOADate(), lev5 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(t5).ToOADate(), lev6 / 100d);
-                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(mid).AddHours(16).ToOADate(), lev6 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).ToOADate(), lev1 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t1).ToOADate(), lev1 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t1).ToOADate(), lev2 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t2).ToOADate(), lev2 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t2).ToOADate(), lev3 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t3).ToOADate(), lev3 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t3).ToOADate(), lev4 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t4).ToOADate(), lev4 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t4).ToOADate(), lev5 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t5).ToOADate(), lev5 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(t5).ToOADate(), lev6 / 100d);
+                chart_TmrDim.Series["Series1"].Points.AddXY(DateTime.Parse(origin).AddHours(16).ToOADate(), lev6 / 100d);
 
 
 
@@ -1022,7 +1022,7 @@ namespace WindowsFormsApplication_AirSet
                 // GetMidNight returns. Example: "23:00" gives 8 h and code 16. The default of 9
                 // matches "00:00".
                 double midOfs = 0;
-                switch (stt)
+                switch (midnight)
                 {
                     case "21:00":
                         midOfs = 6;
@@ -1072,9 +1072,9 @@ namespace WindowsFormsApplication_AirSet
                 // clipped to the 0..16 h axis. Example: midnight 00:00 gives midOfs 9, and an
                 // on-time of 10 h gives 4..14, which is 19:00 to 05:00.
                 double remain = 16 - midOfs;
-                double halfBefore = tpw / 2;
+                double halfBefore = on_hours / 2;
 
-                double halfAfter = tpw / 2;
+                double halfAfter = on_hours / 2;
 
                 sub = 0;
 
@@ -1098,52 +1098,52 @@ namespace WindowsFormsApplication_AirSet
                     // current level is added.
                     if (tp < t1)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY( DateTime.Parse(mid).AddHours (tp).ToOADate(), lev1 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY( DateTime.Parse(origin).AddHours (tp).ToOADate(), lev1 / 100d);
                     }
                     else if (tp == t1)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev1 / 100d);
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev2 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev1 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev2 / 100d);
                     }
                     else if (tp < t2)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev2 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev2 / 100d);
                     }
                     else if (tp == t2)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev2 / 100d);
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev3 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev2 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev3 / 100d);
                     }
                     else if (tp < t3)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev3 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev3 / 100d);
                     }
                     else if (tp == t3)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev3 / 100d);
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev4 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev3 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev4 / 100d);
                     }
                     else if (tp < t4)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev4 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev4 / 100d);
                     }
                     else if (tp == t4)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev4 / 100d);
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev5 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev4 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev5 / 100d);
                     }
                     else if (tp < t5)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev5 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev5 / 100d);
                     }
                     else if (tp == t5)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev5 / 100d);
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev6 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev5 / 100d);
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev6 / 100d);
                     }
                     else if (tp <= 16)
                     {
-                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(mid).AddHours(tp).ToOADate(), lev6 / 100d);  
+                        chart_TmrDim.Series["Series2"].Points.AddXY(DateTime.Parse(origin).AddHours(tp).ToOADate(), lev6 / 100d);  
                     }
                     
                 } 

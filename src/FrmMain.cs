@@ -108,7 +108,7 @@ namespace WindowsFormsApplication_AirSet
         string str_Connect = "Connecting NFC programmer, please wait ...";
         string str_Connect_cbl = "Connecting Cable programmer, please wait ...";
         string str_Search = "Searching LED driver ......";
-        string str_WriteInProgreess = "LED driver is found, please wait, do not remove programmer";
+        string str_WriteInProgress = "LED driver is found, please wait, do not remove programmer";
         string str_Wait = "NFC programmer is ready for operation now";
         string str_Err1 = "Error, software is closing ...";
         string str_Err2 = "Error, driver data file is lost";
@@ -2666,7 +2666,7 @@ namespace WindowsFormsApplication_AirSet
                                 Iout_max = ReadWordFromBuffer(2);
                                 Max_DIM = ReadWordFromBuffer(10);
 
-                                frmHome.SetIoutRang(Iout_min, Iout_max);
+                                frmHome.SetIoutRange(Iout_min, Iout_max);
 
                                 double temp1 = Max_DIM;
                                 temp1 /= 100;
@@ -3191,7 +3191,7 @@ namespace WindowsFormsApplication_AirSet
                                 this.read_retry_times = 3;
                             }
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3216,7 +3216,7 @@ namespace WindowsFormsApplication_AirSet
                                 UInt16 Iout_min, Iout_max;
                                 Iout_min = ReadWordFromBuffer(0);
                                 Iout_max = ReadWordFromBuffer(2);
-                                frmHome.SetIoutRang(Iout_min, Iout_max);
+                                frmHome.SetIoutRange(Iout_min, Iout_max);
 
                                 this.bStatus_NFC_Write_In_Process++;
                                 this.read_retry_times = 3;
@@ -3231,7 +3231,7 @@ namespace WindowsFormsApplication_AirSet
                                 this.read_retry_times = 3;
                             }
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3309,7 +3309,7 @@ namespace WindowsFormsApplication_AirSet
                                     this.read_retry_times = 3;
                                 }
 
-                                this.label_STATUS.Text = str_WriteInProgreess;
+                                this.label_STATUS.Text = str_WriteInProgress;
                             }
                             else if (this.read_retry_times > 0)
                             {
@@ -3455,7 +3455,7 @@ namespace WindowsFormsApplication_AirSet
                                 this.write_operation = true;
                             }
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3592,7 +3592,7 @@ namespace WindowsFormsApplication_AirSet
                                 this.write_operation = true;
                             }
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3693,7 +3693,7 @@ namespace WindowsFormsApplication_AirSet
                                 this.write_operation = true;
                             }
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3751,7 +3751,7 @@ namespace WindowsFormsApplication_AirSet
                             }
 
 
-                            this.label_STATUS.Text = str_WriteInProgreess;
+                            this.label_STATUS.Text = str_WriteInProgress;
                         }
                         else
                         {
@@ -3793,7 +3793,7 @@ namespace WindowsFormsApplication_AirSet
                                     this.bStatus_NFC_Write_In_Process++;
                                 }
 
-                                this.label_STATUS.Text = str_WriteInProgreess;
+                                this.label_STATUS.Text = str_WriteInProgress;
                             }
                         }
                         else
@@ -3844,7 +3844,7 @@ namespace WindowsFormsApplication_AirSet
                                     this.bStatus_NFC_Write_In_Process++;
                                 }
 
-                                this.label_STATUS.Text = str_WriteInProgreess;
+                                this.label_STATUS.Text = str_WriteInProgress;
                             }
                         }
                         else
@@ -3905,7 +3905,7 @@ namespace WindowsFormsApplication_AirSet
                                     this.bStatus_NFC_Write_In_Process++;
                                 }
 
-                                this.label_STATUS.Text = str_WriteInProgreess;
+                                this.label_STATUS.Text = str_WriteInProgress;
                             }
                         }
                         else
@@ -4059,7 +4059,7 @@ namespace WindowsFormsApplication_AirSet
                 this.str_Connect = "Connecting NFC programmer, please wait ...";
                 this.str_Connect_cbl = "Connecting cable programmer, please wait ...";
                 this.str_Search = "Searching LED driver ......";
-                this.str_WriteInProgreess = "LED driver is found, please wait, do not remove programmer";
+                this.str_WriteInProgress = "LED driver is found, please wait, do not remove programmer";
                 this.str_Wait = "NFC programmer is ready for operation now";
                 this.str_Err1 = "Internal RAM error，software is closing ...";
                 this.str_Err2 = "Driver data file is lost";
@@ -4106,7 +4106,7 @@ namespace WindowsFormsApplication_AirSet
                 this.str_Connect = "正在连接NFC编程器, 请等待 ...";
                 this.str_Connect_cbl = "正在连接有线编程器, 请等待 ...";
                 this.str_Search = "正在搜索LED驱动电源 ...";
-                this.str_WriteInProgreess = "LED驱动电源已找到, 请勿移动NFC编程器";
+                this.str_WriteInProgress = "LED驱动电源已找到, 请勿移动NFC编程器";
                 this.str_Wait = "NFC编程器已准备就绪";
                 this.str_Err1 = "发生内部错误，软件即将关闭，请重启软件";
                 this.str_Err2 = "驱动电源型号数据库文件丢失";
@@ -4397,7 +4397,7 @@ namespace WindowsFormsApplication_AirSet
                                     temp2 <<= 8;
                                     temp2 += ReadBuffer[9];
 
-                                    frmHome.SetIoutRang(temp2, temp1);
+                                    frmHome.SetIoutRange(temp2, temp1);
 
                                 }
                                 else
@@ -5296,7 +5296,7 @@ namespace WindowsFormsApplication_AirSet
 
                                     // Bytes 7–8 hold the maximum and 9–10 the minimum,
                                     // little-endian, hence the swapped arguments.
-                                    frmHome.SetIoutRang(temp2, temp1);
+                                    frmHome.SetIoutRange(temp2, temp1);
 
                                 }
                                 else
