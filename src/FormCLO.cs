@@ -80,19 +80,19 @@ namespace WindowsFormsApplication_AirSet
                 CLO_C12.Value = DimLev[11];
                 CLO_C13.Value = DimLev[12];
                 CLO_C14.Value = DimLev[13];
-                CLO_T01.Value = (decimal)DimTim[0];
-                CLO_T02.Value = (decimal)DimTim[1];
-                CLO_T03.Value = (decimal)DimTim[2];
-                CLO_T04.Value = (decimal)DimTim[3];
-                CLO_T05.Value = (decimal)DimTim[4];
-                CLO_T06.Value = (decimal)DimTim[5];
-                CLO_T07.Value = (decimal)DimTim[6];
-                CLO_T08.Value = (decimal)DimTim[7];
-                CLO_T09.Value = (decimal)DimTim[8];
-                CLO_T10.Value = (decimal)DimTim[9];
-                CLO_T11.Value = (decimal)DimTim[10];
-                CLO_T12.Value = (decimal)DimTim[11];
-                CLO_T13.Value = (decimal)DimTim[12];
+                CLO_T01.Value = DimTim[0];
+                CLO_T02.Value = DimTim[1];
+                CLO_T03.Value = DimTim[2];
+                CLO_T04.Value = DimTim[3];
+                CLO_T05.Value = DimTim[4];
+                CLO_T06.Value = DimTim[5];
+                CLO_T07.Value = DimTim[6];
+                CLO_T08.Value = DimTim[7];
+                CLO_T09.Value = DimTim[8];
+                CLO_T10.Value = DimTim[9];
+                CLO_T11.Value = DimTim[10];
+                CLO_T12.Value = DimTim[11];
+                CLO_T13.Value = DimTim[12];
             }
             catch { }
         }
@@ -117,19 +117,19 @@ namespace WindowsFormsApplication_AirSet
             if (CLO_C12.Value != DimLev[11]) return true;
             if (CLO_C13.Value != DimLev[12]) return true;
             if (CLO_C14.Value != DimLev[13]) return true;
-            if (CLO_T01.Value != (decimal)DimTim[0]) return true;
-            if (CLO_T02.Value != (decimal)DimTim[1]) return true;
-            if (CLO_T03.Value != (decimal)DimTim[2]) return true;
-            if (CLO_T04.Value != (decimal)DimTim[3]) return true;
-            if (CLO_T05.Value != (decimal)DimTim[4]) return true;
-            if (CLO_T06.Value != (decimal)DimTim[5]) return true;
-            if (CLO_T07.Value != (decimal)DimTim[6]) return true;
-            if (CLO_T08.Value != (decimal)DimTim[7]) return true;
-            if (CLO_T09.Value != (decimal)DimTim[8]) return true;
-            if (CLO_T10.Value != (decimal)DimTim[9]) return true;
-            if (CLO_T11.Value != (decimal)DimTim[10]) return true;
-            if (CLO_T12.Value != (decimal)DimTim[11]) return true;
-            if (CLO_T13.Value != (decimal)DimTim[12]) return true;
+            if (CLO_T01.Value != DimTim[0]) return true;
+            if (CLO_T02.Value != DimTim[1]) return true;
+            if (CLO_T03.Value != DimTim[2]) return true;
+            if (CLO_T04.Value != DimTim[3]) return true;
+            if (CLO_T05.Value != DimTim[4]) return true;
+            if (CLO_T06.Value != DimTim[5]) return true;
+            if (CLO_T07.Value != DimTim[6]) return true;
+            if (CLO_T08.Value != DimTim[7]) return true;
+            if (CLO_T09.Value != DimTim[8]) return true;
+            if (CLO_T10.Value != DimTim[9]) return true;
+            if (CLO_T11.Value != DimTim[10]) return true;
+            if (CLO_T12.Value != DimTim[11]) return true;
+            if (CLO_T13.Value != DimTim[12]) return true;
            
             return false;
         }

@@ -3019,11 +3019,11 @@ namespace WindowsFormsApplication_AirSet
 
                                 if (lampon1 > lampon2)
                                 {
-                                    onh = (decimal)lampon1;
+                                    onh = lampon1;
                                 }
                                 else
                                 {
-                                    onh = (decimal)lampon2;
+                                    onh = lampon2;
                                 }
 
                                 
@@ -3558,7 +3558,7 @@ namespace WindowsFormsApplication_AirSet
 
                             if (b)
                             {
-                                this.temp[temp2++] = (byte)(0xE0);
+                                this.temp[temp2++] = 0xE0;
                             }
 
                             this.temp[31] = CrcCheck.GetChecksum(this.temp, 0, 31);
@@ -3619,7 +3619,7 @@ namespace WindowsFormsApplication_AirSet
                             for (byte i = 0; i < 14; i++)
                             {
                                 decimal lev;
-                                lev = (decimal)CLO_DimLev[i];
+                                lev = CLO_DimLev[i];
                                 lev *= 1024;
                                 lev /= 100;
                                 CLO_DimLev[i] = lev;
@@ -4942,7 +4942,7 @@ namespace WindowsFormsApplication_AirSet
                                     {
                                         frmTmr.SetMidNight(ReadBuffer[8]);
                                         decimal temp1;
-                                        temp1 = (decimal)ReadBuffer[9];
+                                        temp1 = ReadBuffer[9];
                                         // The power-on time is kept in halves: 11 → 5.5.
                                         frmTmr.SetPwrOnTime(temp1 / 2);
                                     }
